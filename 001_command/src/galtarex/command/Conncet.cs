@@ -47,7 +47,7 @@ namespace galtarex.command
                 {
                     string msg = "user|DSMigrationMail" + "|" + serial + "|" + MAC() + "|" + KEY() + "|1";
                     byte[] send_buffer = new byte[523568];
-                    IPAddress ipAddress = Dns.GetHostAddresses("app-dev.example")[0];
+                    IPAddress ipAddress = Dns.GetHostAddresses(Servidor())[0];
                     IPEndPoint ep = new IPEndPoint(IPAddress.Parse(ipAddress.ToString()), 59001);
                     Socket sock = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
 
@@ -130,7 +130,7 @@ namespace galtarex.command
                 {
                     string msg = "user|DSMigrationMail" + "|" + serial + "|" + MAC() + "|" + KEY() + "|2";
                     byte[] send_buffer = new byte[523568];
-                    IPAddress ipAddress = Dns.GetHostAddresses("app-dev.example")[0];
+                    IPAddress ipAddress = Dns.GetHostAddresses(Servidor())[0];
                     IPEndPoint ep = new IPEndPoint(IPAddress.Parse(ipAddress.ToString()), 59001);
                     Socket sock = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
 
@@ -171,6 +171,14 @@ namespace galtarex.command
             }
 
 
+
+            /// <summary>
+            /// The licence server: the environment variable LICENSE_SERVER when set, else app-dev.example.
+            /// </summary>
+            protected static string Servidor()
+            {
+                return Environment.GetEnvironmentVariable("LICENSE_SERVER") ?? "app-dev.example";
+            }
 
             protected static string MAC()
             {
