@@ -264,9 +264,9 @@ namespace galtarex.command
 
             private class Box
             {
-                public static void MsgBox(string Dados, string Dados2)
+                public static void MsgBox(string text, string caption)
                 {
-                    galtarex.Conncet.Box.ShowBox.MsgBox(0, Dados, Dados2, (uint)0);
+                    galtarex.Conncet.Box.ShowBox.MsgBox(0, text, caption, 0);
                 }
 
                 private class ShowBox
